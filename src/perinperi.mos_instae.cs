@@ -1385,7 +1385,7 @@ namespace perinmtnperi_
             }
             catch (Exception ex)
             {
-                FillMessageObject("perinperimosinstae : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("perinperimosinstae : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1397,7 +1397,7 @@ namespace perinmtnperi_
             }
             catch (Exception ex)
             {
-                FillMessageObject("perinperimosinstae : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("perinperimosinstae : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1487,7 +1487,7 @@ namespace perinmtnperi_
             }
             catch (Exception ex)
             {
-                FillMessageObject("perinperimosinstae : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("perinperimosinstae : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1499,7 +1499,7 @@ namespace perinmtnperi_
             }
             catch (Exception ex)
             {
-                FillMessageObject("perinperimosinstae : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("perinperimosinstae : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1313,10 +1313,6 @@ namespace perinmtnperi_
                 throw (new Exception(exx.Message, exx));
             }
         }
-        /// <summary>
-        /// This PreProcess2 hook logs under the PreProcess1 label and number "ILBO0011", not
-        /// "ILBO0012".
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1325,9 +1321,7 @@ namespace perinmtnperi_
             }
             catch (Exception exx)
             {
-                // The message reads "PreProcess1()" and "ILBO0011" even though the failing hook is
-                // PreProcess2_After_ExecuteService.
-                FillMessageObject("perinperiotemphelp : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("perinperiotemphelp : PreProcess2()", "ILBO0012", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1339,7 +1333,7 @@ namespace perinmtnperi_
             }
             catch (Exception exx)
             {
-                FillMessageObject("perinperiotemphelp : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("perinperiotemphelp : PreProcess2()", "ILBO0012", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1418,10 +1412,6 @@ namespace perinmtnperi_
                 throw (new Exception(exx.Message, exx));
             }
         }
-        /// <summary>
-        /// This PreProcess3 hook logs under the PreProcess1 label and number "ILBO0011", not
-        /// "ILBO0013".
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1430,9 +1420,7 @@ namespace perinmtnperi_
             }
             catch (Exception exx)
             {
-                // The message names PreProcess1 and "ILBO0011", so the log will not point to
-                // PreProcess3.
-                FillMessageObject("perinperiotemphelp : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("perinperiotemphelp : PreProcess3()", "ILBO0013", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1444,7 +1432,7 @@ namespace perinmtnperi_
             }
             catch (Exception exx)
             {
-                FillMessageObject("perinperiotemphelp : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("perinperiotemphelp : PreProcess3()", "ILBO0013", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
