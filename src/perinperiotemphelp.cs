@@ -225,11 +225,9 @@ namespace perinmtnperi_
         {
             try
             {
-                bool XYZ;
-                XYZ = true;
                 // Every context name returns a boxed true, whatever name is asked for. This
                 // differs from GetContextValue_Start, _End and _ErrHdlr, which return null.
-                return XYZ;
+                return true;
             }
             catch (Exception exx)
             {
